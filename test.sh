@@ -1,0 +1,16 @@
+#!/bin/sh
+cd "$(dirname "$0")"
+lighttpd -Df lighttpd.conf 2>/dev/null &
+l=$!
+cd "$(mktemp -d)"
+u=http://127.0.0.1:8080
+h=$u/User/Home.aspx
+p=0 f=0
+g() { curl -s -b j -c j "$@" >o; }
+k() { grep -qz "$2" o && p=$((p+1)) || { f=$((f+1)); echo FAIL $1; }; }
+v='Location: /Visitor/DreamHouse'
+g -i --retry 9 --retry-connrefused $h
+k visitor "$v"
+kill $l
+echo "$p passed, $f failed"
+[ $f = 0 ]
