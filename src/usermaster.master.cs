@@ -11,9 +11,7 @@ public partial class MasterPage : System.Web.UI.MasterPage
     AccomodationProperty AP = new AccomodationProperty();
     protected void Page_Load(object sender, EventArgs e)
     {
-        // Only "UImage" is tested as the signed-in marker; if it is present, "UserName" is read
-        // without a check, so a session missing "UserName" throws here.
-        if (Session["UImage"] != null)
+        if (Session["UImage"] != null && Session["UserName"] != null)
         {
             Image1.ImageUrl = Session["UImage"].ToString();
             Label1.Text = Session["UserName"].ToString();

@@ -1,0 +1,2 @@
+<%@ Page Language="C#" %>
+Welcome to DreamHouse.
